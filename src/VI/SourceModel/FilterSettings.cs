@@ -1,0 +1,415 @@
+using System;
+using NationalInstruments.ExecutionFramework;
+
+namespace NationalInstruments.DAQmx.VI.SourceModel
+{
+    /// <summary>
+    /// Holds the filter values a control uses, read from instance data or set to show everything.
+    /// </summary>
+    internal class FilterSettings
+    {
+        #region Constructors
+
+        /// <summary>
+        /// When applyFilter is false the stored settings are ignored and the constructor puts in
+        /// values that show every name on every device.
+        /// </summary>
+        internal FilterSettings(InstanceDataDictionary instanceData, bool applyFilter = true)
+        {
+            CGClassName = GetClassName(instanceData);
+
+            if (applyFilter)
+            {
+                Device = IOControlFilter.LookupValue<string>(instanceData, "Device", string.Empty);
+                DisplayFilter = GetDisplayFilter(instanceData);
+                ShowInvalidNames = Convert.ToUInt32(IOControlFilter.LookupValue<bool>(instanceData, "ShowInvalidNames", false));
+            }
+            else
+            {
+                Device = string.Empty;
+                // 32767 sets the low fifteen bits, which is also the value GetDisplayFilter
+                // returns for classes that have no filter of their own.
+                DisplayFilter = 32767u;
+                ShowInvalidNames = 1;
+            }
+        }
+
+        #endregion
+
+        #region Properties
+
+        internal uint DisplayFilter { get; private set; }
+        
+        internal uint ShowInvalidNames { get; private set; }
+        
+        internal string Device { get; private set; }
+        
+        internal string CGClassName { get; private set; }
+        
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Moves the legacy keys "device", "displayFilter" and "projectFilter" to the current keys
+        /// and removes the legacy ones. A second call does nothing, because HasLegacyFilterSettings
+        /// then finds none of them.
+        /// </summary>
+        internal static void MigrateLegacyFilterSettings(InstanceDataDictionary instanceData)
+        {
+            if (!HasLegacyFilterSettings(instanceData))
+            {
+                return;
+            }
+
+            MigrateLegacyProjectFilterSettings(instanceData);
+
+            object legacyDisplayFilterObject;
+            // A stored legacy filter has to be a boxed uint, because the unboxing cast below
+            // throws for any other type, int included.
+            if (instanceData.ContainsKey("displayFilter") && instanceData.TryGetValue("displayFilter", out legacyDisplayFilterObject))
+            {
+                instanceData.Remove("displayFilter");
+
+                var displayFilter = (uint)legacyDisplayFilterObject;
+                // Bit 8 of the legacy filter held the invalid-names flag and bit 4 held the
+                // device-filter flag. The bits for each channel kind begin at bit 12.
+                bool showInvalidNames = (displayFilter & 8u) != 0;
+                instanceData["ShowInvalidNames"] = showInvalidNames;
+
+                // If the device flag was clear, the legacy device is dropped so that no device
+                // filter is applied, even when a device name was saved.
+                if ((displayFilter & 4u) == 0)
+                {
+                    instanceData.Remove("device");
+                    instanceData["Device"] = string.Empty;
+                }
+                else
+                {
+                    object legacyDeviceObject;
+                    if (instanceData.TryGetValue("device", out legacyDeviceObject))
+                    {
+                        instanceData.Remove("device");
+                        instanceData["Device"] = legacyDeviceObject;
+                    }
+                }
+
+                // Shifting right by 12 lines up the channel bits with the masks used by the two
+                // class-specific migrations. For example, 0x3000 becomes 3.
+                uint remainingDisplayFilter = displayFilter >> 12;
+
+                // The other classes keep only the device and invalid-names settings from the
+                // legacy filter.
+                switch (instanceData.UdrClass)
+                {
+                    case UDRClassTypes.ChannelTagName:
+                        MigrateLegacyChannelDisplayFilterSettings(instanceData, remainingDisplayFilter);
+                        break;
+                    case UDRClassTypes.PhysicalChannelTagName:
+                        MigrateLegacyPhysicalChannelDisplayFilterSettings(instanceData, remainingDisplayFilter);
+                        break;
+                }
+            }
+        }
+
+        private static bool HasLegacyFilterSettings(InstanceDataDictionary instanceData)
+        {
+            return instanceData.ContainsKey("device") || instanceData.ContainsKey("displayFilter") || instanceData.ContainsKey("projectFilter");
+        }
+
+        private static string GetClassName(InstanceDataDictionary instanceData)
+        {
+            // A UdrClass that is not listed here yields "<Error>".
+            string cgClassName = "<Error>";
+            switch (instanceData.UdrClass)
+            {
+                case UDRClassTypes.TaskRefnumName:
+                    cgClassName = "DAQmxTask";
+                    break;
+                case UDRClassTypes.ChannelTagName:
+                    cgClassName = "DAQmxChannel";
+                    break;
+                case UDRClassTypes.ScaleTagName:
+                    cgClassName = "DAQmxScale";
+                    break;
+                case UDRClassTypes.DeviceTagName:
+                    cgClassName = "DAQmxDevice";
+                    break;
+                case UDRClassTypes.PhysicalChannelTagName:
+                    cgClassName = "DAQmxPhysChan";
+                    break;
+                case UDRClassTypes.SwitchTagName:
+                    cgClassName = "DAQmxSwitch";
+                    break;
+            }
+            return cgClassName;
+        }
+
+        /// <summary>
+        /// Legacy value 1 becomes ProjectItems, 2 becomes MAXItems and anything else becomes All.
+        /// The value is stored as an int.
+        /// </summary>
+        private static void MigrateLegacyProjectFilterSettings(InstanceDataDictionary instanceData)
+        {
+            object legacyProjectFilter;
+            if (instanceData.TryGetValue("projectFilter", out legacyProjectFilter))
+            {
+                instanceData.Remove("projectFilter");
+
+                TaskDisplayCategory category;
+                switch ((uint)legacyProjectFilter)
+                {
+                    case 1:
+                        category = TaskDisplayCategory.ProjectItems;
+                        break;
+                    case 2:
+                        category = TaskDisplayCategory.MAXItems;
+                        break;
+                    default:
+                        category = TaskDisplayCategory.All;
+                        break;
+                }
+
+                instanceData["DisplayCategory"] = (int)category;
+            }
+        }
+
+        /// <summary>
+        /// Several legacy type bits can be set at once, but only one type is kept. The priority is
+        /// AI, AO, CI, CO, DI, DO, and AnalogInput is used when no bit is set.
+        /// </summary>
+        private static void MigrateLegacyPhysicalChannelDisplayFilterSettings(InstanceDataDictionary instanceData, uint displayFilter)
+        {
+            bool ai = ((displayFilter & 1u) != 0);
+            bool ao = ((displayFilter & 2u) != 0);
+            // Bits 4 and 8 mark digital input lines and ports, so the mask 12 is true if either is
+            // set. Bits 16 and 32 do the same for output.
+            bool di = ((displayFilter & 12u) != 0);
+            bool @do = ((displayFilter & 48u) != 0);
+            bool ci = ((displayFilter & 64u) != 0);
+            bool co = ((displayFilter & 128u) != 0);
+
+            IOType channelType;
+            PhysChanCategory channelCategory;
+
+            if (ai)
+            {
+                channelType = IOType.AnalogInput;
+            }
+            else if (ao)
+            {
+                channelType = IOType.AnalogOutput;
+            }
+            else if (ci)
+            {
+                channelType = IOType.CounterInput;
+            }
+            else if (co)
+            {
+                channelType = IOType.CounterOutput;
+            }
+            else if (di)
+            {
+                channelType = IOType.DigitalInput;
+
+                bool diLines = ((displayFilter & 4u) != 0);
+                bool diPorts = ((displayFilter & 8u) != 0);
+
+                DigitalChannelFilterOptions dcType;
+                if (diLines && diPorts)
+                {
+                    dcType = DigitalChannelFilterOptions.LinesAndPorts;
+                }
+                else if (diLines)
+                {
+                    dcType = DigitalChannelFilterOptions.Lines;
+                }
+                else
+                {
+                    dcType = DigitalChannelFilterOptions.Ports;
+                }
+
+                instanceData["DigitalChannelType"] = (int)dcType;
+            }
+            else if (@do)
+            {
+                channelType = IOType.DigitalOutput;
+
+                bool doLines = ((displayFilter & 16u) != 0);
+                bool doPorts = ((displayFilter & 32u) != 0);
+
+                DigitalChannelFilterOptions dcType;
+                if (doLines && doPorts)
+                {
+                    dcType = DigitalChannelFilterOptions.LinesAndPorts;
+                }
+                else if (doLines)
+                {
+                    dcType = DigitalChannelFilterOptions.Lines;
+                }
+                else
+                {
+                    dcType = DigitalChannelFilterOptions.Ports;
+                }
+
+                instanceData["DigitalChannelType"] = (int)dcType;
+            }
+            else
+            {
+                channelType = IOType.AnalogInput;
+            }
+
+            instanceData["PhysicalChannelType"] = (int)channelType;
+
+            // Bits 8192 and 16384 hold the external and internal common categories. When neither
+            // is set, the result falls back to external only.
+            bool commonExternal = ((displayFilter & 8192u) != 0);
+            bool commonInternal = ((displayFilter & 16384u) != 0);
+
+            if (commonExternal && commonInternal)
+            {
+                channelCategory = PhysChanCategory.kPhysChanCategoryExtCommon | PhysChanCategory.kPhysChanCategoryIntCommon;
+            }
+            else if (commonInternal)
+            {
+                channelCategory = PhysChanCategory.kPhysChanCategoryIntCommon;
+            }
+            else
+            {
+                channelCategory = PhysChanCategory.kPhysChanCategoryExtCommon;
+            }
+
+            instanceData["PhysicalChannelCategory"] = (int)channelCategory;
+        }
+
+        /// <summary>
+        /// All six type bits together map to All. Otherwise the first one set wins, in the order
+        /// AI, AO, CI, CO, DI, DO, and no bits also gives All.
+        /// </summary>
+        private static void MigrateLegacyChannelDisplayFilterSettings(InstanceDataDictionary instanceData, uint displayFilter)
+        {
+            bool ai = ((displayFilter & 1u) != 0);
+            bool ao = ((displayFilter & 2u) != 0);
+            bool di = ((displayFilter & 4u) != 0);
+            bool doo = ((displayFilter & 8u) != 0);
+            bool ci = ((displayFilter & 16u) != 0);
+            bool co = ((displayFilter & 32u) != 0);
+
+            IOType ioType;
+
+            if (ai && ao && ci && co && di && doo)
+            {
+                ioType = IOType.All;
+            }
+            else if (ai)
+            {
+                ioType = IOType.AnalogInput;
+            }
+            else if (ao)
+            {
+                ioType = IOType.AnalogOutput;
+            }
+            else if (ci)
+            {
+                ioType = IOType.CounterInput;
+            }
+            else if (co)
+            {
+                ioType = IOType.CounterOutput;
+            }
+            else if (di)
+            {
+                ioType = IOType.DigitalInput;
+            }
+            else if (doo)
+            {
+                ioType = IOType.DigitalOutput;
+            }
+            else
+            {
+                ioType = IOType.All;
+            }
+
+            instanceData["GlobalChannelType"] = (int)ioType;
+        }
+
+        /// <summary>
+        /// This builds the numeric filter from the current keys. It is the reverse of the legacy
+        /// migration, without the 12-bit shift.
+        /// </summary>
+        private uint GetDisplayFilter(InstanceDataDictionary instanceData)
+        {
+            switch (instanceData.UdrClass)
+            {
+                case UDRClassTypes.PhysicalChannelTagName:
+                    return GetPhysicalChannelDisplayFilter(instanceData);
+                case UDRClassTypes.ChannelTagName:
+                    // The stored value has to be a boxed IOType, since LookupValue casts it by
+                    // unboxing.
+                    return (uint)IOControlFilter.LookupValue<IOType>(instanceData, "GlobalChannelType", IOType.All);
+                default:
+                    return 32767u;
+            }
+        }
+
+        /// <summary>
+        /// The category flags form the base value, and one type bit is ORed into it. For example,
+        /// ExtCommon with DigitalInput and LinesAndPorts adds 12.
+        /// </summary>
+        private uint GetPhysicalChannelDisplayFilter(InstanceDataDictionary instanceData)
+        {
+            var displayFilter = (uint)IOControlFilter.LookupValue<PhysChanCategory>(instanceData, "PhysicalChannelCategory", PhysChanCategory.kPhysChanCategoryExtCommon);
+
+            // An IOType with no case here leaves only the category bits.
+            switch (IOControlFilter.LookupValue<IOType>(instanceData, "PhysicalChannelType", IOType.AnalogInput))
+            {
+                case IOType.AnalogInput:
+                    displayFilter |= 1u;
+                    break;
+                case IOType.AnalogOutput:
+                    displayFilter |= 2u;
+                    break;
+                case IOType.CounterInput:
+                    displayFilter |= 64u;
+                    break;
+                case IOType.CounterOutput:
+                    displayFilter |= 128u;
+                    break;
+                case IOType.DigitalInput:
+                    DigitalChannelFilterOptions diFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, "DigitalChannelType", DigitalChannelFilterOptions.LinesAndPorts);
+                    switch (diFilterOptions)
+                    {
+                        case DigitalChannelFilterOptions.Lines:
+                            displayFilter |= 4u;
+                            break;
+                        case DigitalChannelFilterOptions.Ports:
+                            displayFilter |= 8u;
+                            break;
+                        case DigitalChannelFilterOptions.LinesAndPorts:
+                            displayFilter |= 8u | 4u;
+                            break;
+                    }
+                    break;
+                case IOType.DigitalOutput:
+                    DigitalChannelFilterOptions doFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, "DigitalChannelType", DigitalChannelFilterOptions.LinesAndPorts);
+                    switch (doFilterOptions)
+                    {
+                        case DigitalChannelFilterOptions.Lines:
+                            displayFilter |= 16u;
+                            break;
+                        case DigitalChannelFilterOptions.Ports:
+                            displayFilter |= 32u;
+                            break;
+                        case DigitalChannelFilterOptions.LinesAndPorts:
+                            displayFilter |= 32u | 16u;
+                            break;
+                    }
+                    break;
+            }
+
+            return displayFilter;
+        }
+
+        #endregion
+    }
+}
