@@ -22,7 +22,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// <param name="sortKeySelector">Per-item callback to retrieve the sort key.</param>
         /// <param name="comparer">Comparer object to use for sorting.</param>
         /// <returns>Sorted content where the segments between elements matching splitPredicate are sorted individually.</returns>
-        public static IEnumerable<TListItem> SortSegmentedMenu<TListItem, TSortKey>(IEnumerable<TListItem> resources, Func<TListItem, bool> splitPredicate, Func<TListItem, TSortKey> sortKeySelector, IComparer<TSortKey> comparer)
+        public static IEnumerable<TListItem> SortSegmentedMenu<TListItem, TSortKey>(this IEnumerable<TListItem> resources, Func<TListItem, bool> splitPredicate, Func<TListItem, TSortKey> sortKeySelector, IComparer<TSortKey> comparer)
         {
             // Each matching item becomes its own one-item segment between the buckets around it.
             // Empty buckets are kept, and since they sort to nothing they do no harm.

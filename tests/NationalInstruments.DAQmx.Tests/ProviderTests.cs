@@ -1,0 +1,32 @@
+using System.IO;
+using System.Linq;
+using NationalInstruments.DAQmx.Runtime;
+using NationalInstruments.ExecutionFramework;
+using Xunit;
+
+namespace NationalInstruments.DAQmx.Tests
+{
+    public class ProviderTests
+    {
+        [Fact]
+        public void TellsTheHostItsNamespaceAndClasses()
+        {
+            var provider = new DAQmxRefnumNameControlProvider();
+            Assert.Equal(new[] { "Types.udr" }, provider.SupportedUdrNamespaces);
+            Assert.Equal(new[] { "Task", "Channel", "Scale", "Device", "Physical Channel", "Switch" }, provider.SupportedUdrClasses);
+        }
+
+        [Fact]
+        public void GetIconReadsEachClassIconAndNoneForAnUnknownClass()
+        {
+            var provider = new DAQmxRefnumNameControlProvider();
+            foreach (var (udrClass, file) in new[] { ("Task", "task"), ("Channel", "channel"), ("Scale", "scale"), ("Device", "device"), ("Physical Channel", "physicalchannel"), ("Switch", "switch") })
+            {
+                var icon = provider.GetIcon(Host.Control(udrClass), null, NameControlIconSize.Small, new Host());
+                Assert.EndsWith("resources/iocontrols/frontpanel/" + file + ".xml", icon.Source.AbsolutePath);
+                Assert.Contains("<NineGrid />", icon.Content);
+            }
+            Assert.Null(provider.GetIcon(Host.Control("Waveform"), null, NameControlIconSize.Small, new Host()));
+        }
+    }
+}
