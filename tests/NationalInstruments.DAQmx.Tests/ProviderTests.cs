@@ -1,5 +1,8 @@
-using System.IO;
-using System.Linq;
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Runtime.Loader;
+using NationalInstruments.DAQmx.Lvai.Internal;
 using NationalInstruments.DAQmx.Runtime;
 using NationalInstruments.ExecutionFramework;
 using Xunit;
@@ -27,6 +30,18 @@ namespace NationalInstruments.DAQmx.Tests
                 Assert.Contains("<NineGrid />", icon.Content);
             }
             Assert.Null(provider.GetIcon(Host.Control("Waveform"), null, NameControlIconSize.Small, new Host()));
+        }
+
+        [Fact]
+        public void SystemNamesAreEmptyWhenTheNativeLibraryCannotBeLoaded()
+        {
+            SystemFile.Use("DAQmxDevice 1 1 Dev1");
+            Assembly plugin = new AssemblyLoadContext("without nilvai_utf8", true).LoadFromAssemblyPath(typeof(DAQmxRefnumNameControlProvider).Assembly.Location);
+            NativeLibrary.SetDllImportResolver(plugin, (name, assembly, path) => name == LvaiMethods.LibraryName ? throw new DllNotFoundException(name) : IntPtr.Zero);
+            var provider = (RuntimeNameControlProviderBase)Activator.CreateInstance(plugin.GetType(typeof(DAQmxRefnumNameControlProvider).FullName), true);
+
+            Assert.Empty(Host.List(provider, Host.Control("Device")));
+            Assert.Equal(new[] { "DAQmx Device: Dev1" }, Host.List(Host.Control("Device")));
         }
     }
 }

@@ -1,0 +1,33 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NationalInstruments.DAQmx.Tests
+{
+    /// <summary>
+    /// Writes the system file that the nilvai_utf8 stand-in reads, and points the stand-in at it
+    /// through the native environment, which Environment.SetEnvironmentVariable does not reach.
+    /// </summary>
+    internal static class SystemFile
+    {
+        internal static readonly string DefaultPath = Path.Combine(Path.GetTempPath(), "nilvai-tests-" + Environment.ProcessId + ".txt");
+
+        [DllImport("libc", CharSet = CharSet.Ansi)]
+        private static extern int setenv(string name, string value, int overwrite);
+
+        internal static string Use(params string[] lines)
+        {
+            return UseAt(DefaultPath, lines);
+        }
+
+        internal static string UseAt(string path, params string[] lines)
+        {
+            File.WriteAllLines(path, lines);
+            setenv("NILVAI_SYSTEM", path, 1);
+            return path;
+        }
+    }
+}
