@@ -109,6 +109,7 @@ namespace NationalInstruments.DAQmx.Runtime
         /// <returns>Dictionary of strings and icons</returns>
         public override Task<IEnumerable<IONameControlResource>> GetResourcesAsync(InstanceDataDictionary instanceData, INameControlTarget target)
         {
+            FilterSettings.MigrateLegacyFilterSettings(instanceData);
             IEnumerable<IONameControlResource> displayNames = Enumerable.Empty<IONameControlResource>();
             TaskDisplayCategory displayCategory = IOControlFilter.LookupValue<TaskDisplayCategory>(instanceData, "DisplayCategory", TaskDisplayCategory.ProjectItems);
             // If we are configured to display Task project resources, search project resources

@@ -1,9 +1,12 @@
 using System;
+using System.IO;
+using System.Threading;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.Loader;
 using NationalInstruments.DAQmx.Lvai.Internal;
 using NationalInstruments.DAQmx.Runtime;
+using NationalInstruments.DAQmx.VI.SourceModel;
 using NationalInstruments.ExecutionFramework;
 using Xunit;
 
@@ -42,6 +45,29 @@ namespace NationalInstruments.DAQmx.Tests
 
             Assert.Empty(Host.List(provider, Host.Control("Device")));
             Assert.Equal(new[] { "DAQmx Device: Dev1" }, Host.List(Host.Control("Device")));
+        }
+    
+        [Fact]
+        public void ResourcesChangeWithTheProjectTasksAndWhenAnMxsFileIsWritten()
+        {
+            var provider = new DAQmxRefnumNameControlProvider();
+            SystemFile.Use("ProjectTask LocalTask_2", "DAQmxTask 1 1 MaxTask", "DAQmxDevice 1 1 Dev1");
+
+            var allTasks = Host.Control("Task", ("DisplayCategory", (int)TaskDisplayCategory.All));
+            Assert.True(provider.HaveResourcesChanged(allTasks, new Host()));
+            Host.List(provider, allTasks);
+            Assert.False(provider.HaveResourcesChanged(allTasks, new Host()));
+            File.AppendAllText(SystemFile.DefaultPath, "ProjectTask LocalTask_3\n");
+            Assert.True(provider.HaveResourcesChanged(allTasks, new Host()));
+
+            var device = Host.Control("Device");
+            Assert.True(provider.HaveResourcesChanged(device, new Host()));
+            Host.List(provider, device);
+            Assert.False(provider.HaveResourcesChanged(device, new Host()));
+            string mxsFile = Path.Combine(SystemFile.ConfigurationFolder, "tests.mxs");
+            File.WriteAllText(mxsFile, "DAQmxDevice 1 1 Dev2\n");
+            Assert.True(SpinWait.SpinUntil(() => provider.HaveResourcesChanged(device, new Host()), 10000));
+            File.Delete(mxsFile);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -13,10 +14,22 @@ namespace NationalInstruments.DAQmx.Tests
     /// </summary>
     internal static class SystemFile
     {
+        /// <summary>
+        /// The folder of the system's configuration that MxsChangeMonitor watches, made before
+        /// anything touches the monitor, which looks for it once a process.
+        /// </summary>
+        internal static readonly string ConfigurationFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\National Instruments\MAX\Data";
+
         internal static readonly string DefaultPath = Path.Combine(Path.GetTempPath(), "nilvai-tests-" + Environment.ProcessId + ".txt");
 
         [DllImport("libc", CharSet = CharSet.Ansi)]
         private static extern int setenv(string name, string value, int overwrite);
+
+        [ModuleInitializer]
+        internal static void MakeConfigurationFolder()
+        {
+            Directory.CreateDirectory(ConfigurationFolder);
+        }
 
         internal static string Use(params string[] lines)
         {

@@ -33,6 +33,15 @@ namespace NationalInstruments.DAQmx.Tests
         }
 
         [Fact]
+        public void ListsALegacyControlByItsMigratedSettings()
+        {
+            SystemFile.Use("DAQmxPhysChan 1 1 Dev1/ai0", "DAQmxPhysChan 2 1 Dev1/ao0", "DAQmxPhysChan 2 0 Dev1/ao1", "DAQmxPhysChan 2 1 Dev2/ao0");
+
+            Assert.Equal(new[] { "DAQmx Physical Channel: Dev1/ao0", "DAQmx Physical Channel: Dev1/ao1" },
+                         Host.List(Host.Control("Physical Channel", ("displayFilter", 0x2u << 12 | 8u | 4u), ("device", "Dev1"))));
+        }
+
+        [Fact]
         public void ListsMoreNamesThanTheFirstBufferHolds()
         {
             var names = Enumerable.Range(1, 100).Select(i => "Scale" + i + "_with_a_longer_name").ToList();
