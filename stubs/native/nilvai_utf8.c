@@ -162,6 +162,7 @@ int32_t ngGetFilteredDAQmxIOControlNames(const char *className, uint32_t display
 int32_t ngProject_SearchTaskResources(uint32_t appRef, const char *filterJson, char *buffer, int32_t bufferSize)
 {
     char *tasks = projectTasks(), *cursor = tasks, *line, *out;
+    char *returnedTasks = strdup(tasks);
     char *json = calloc(16 * strlen(tasks) + 3, 1);
     int32_t result;
 
@@ -187,7 +188,11 @@ int32_t ngProject_SearchTaskResources(uint32_t appRef, const char *filterJson, c
     if (result == 0)
     {
         free(lastSearchedTasks);
-        lastSearchedTasks = projectTasks();
+        lastSearchedTasks = returnedTasks;
+    }
+    else
+    {
+        free(returnedTasks);
     }
     return result;
 }
