@@ -116,10 +116,8 @@ namespace NationalInstruments.DAQmx.Runtime
             if ((instanceData.UdrClass == "Task") &&
                 (displayCategory != TaskDisplayCategory.MAXItems))
             {
-                // This result is discarded, and the project search below always uses the default
-                // filter.
-                IOControlFilter.LookupValue<string>(instanceData, "InstrumentFilter", default(string));
-                string filterStr = String.Empty;
+                // A control without an instrument filter passes null, which selects the default filter.
+                string filterStr = IOControlFilter.LookupValue<string>(instanceData, "InstrumentFilter", default(string));
                 String projectNames;
                 Project.SearchTaskResources((uint)(int)target.TargetApplicationReference, filterStr, out projectNames);
                 // Parse the display names from the JSON string returned from C.

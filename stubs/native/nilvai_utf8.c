@@ -4,7 +4,8 @@
  * The system and the project come from the plain text file named by the environment variable
  * NILVAI_SYSTEM, read at every call; unset or missing, the system is empty. One entry a line:
  *   <class> <bits> <valid> <name>   a name in the system's configuration, e.g. DAQmxPhysChan 1 1 Dev1/ai0
- *   ProjectTask <name>              a task in the host's project
+ *   ProjectTask <name>              a task in the host's project; a search filter that is not
+ *                                   empty keeps the tasks whose name holds its text
  *   Attribute <id>                  a DAQmx attribute ID
  * Strings arrive as NUL-terminated UTF-8; an output buffer holds bufferSize + 1 bytes.
  */
@@ -170,6 +171,8 @@ int32_t ngProject_SearchTaskResources(uint32_t appRef, const char *filterJson, c
     *out++ = '[';
     while ((line = nextLine(&cursor)) != NULL)
     {
+        if (filterJson && *filterJson && !strstr(line, filterJson))
+            continue;
         if (out > json + 1)
             *out++ = ',';
         out += sprintf(out, "{\"display\":\"");

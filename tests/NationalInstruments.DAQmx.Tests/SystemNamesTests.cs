@@ -53,11 +53,12 @@ namespace NationalInstruments.DAQmx.Tests
         [Fact]
         public void ListsProjectTasksSystemTasksOrBoth()
         {
-            SystemFile.Use("ProjectTask LocalTask_2", "DAQmxTask 1 1 MaxTask");
+            SystemFile.Use("ProjectTask LocalTask_2", "ProjectTask OtherTask", "DAQmxTask 1 1 MaxTask");
 
-            Assert.Equal(new[] { "DAQmx Task: LocalTask_2" }, Host.List(Host.Control("Task")));
+            Assert.Equal(new[] { "DAQmx Task: LocalTask_2", "DAQmx Task: OtherTask" }, Host.List(Host.Control("Task")));
+            Assert.Equal(new[] { "DAQmx Task: LocalTask_2" }, Host.List(Host.Control("Task", ("InstrumentFilter", "Local"))));
             Assert.Equal(new[] { "DAQmx Task: MaxTask" }, Host.List(Host.Control("Task", ("DisplayCategory", (int)TaskDisplayCategory.MAXItems))));
-            Assert.Equal(new[] { "DAQmx Task: LocalTask_2", "DAQmx Task: MaxTask" },
+            Assert.Equal(new[] { "DAQmx Task: LocalTask_2", "DAQmx Task: MaxTask", "DAQmx Task: OtherTask" },
                          Host.List(Host.Control("Task", ("DisplayCategory", (int)TaskDisplayCategory.All))));
         }
 

@@ -214,7 +214,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             try
             {
                 int result;
-                while ((result = LvaiMethods.ngProject_SearchTaskResources((uint)lvAppRef, Utf8.ConvertString(filterJson), displayNames.Bytes, displayNames.Capacity)) == -200228)
+                while ((result = LvaiMethods.ngProject_SearchTaskResources((uint)lvAppRef, Utf8.ConvertString(filterJson ?? String.Empty), displayNames.Bytes, displayNames.Capacity)) == -200228)
                 {
                     displayNames.Capacity *= 2;
                 }

@@ -110,6 +110,15 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                         break;
                 }
             }
+            else
+            {
+                object legacyDeviceObject;
+                if (instanceData.TryGetValue("device", out legacyDeviceObject))
+                {
+                    instanceData.Remove("device");
+                    instanceData["Device"] = legacyDeviceObject;
+                }
+            }
         }
 
         private static bool HasLegacyFilterSettings(InstanceDataDictionary instanceData)
