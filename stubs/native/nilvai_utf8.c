@@ -29,7 +29,7 @@ typedef struct
     const char *name;
 } Entry;
 
-/* The project tasks that the last successful search returned; NULL before any search. */
+/* All the project's tasks, filter or not, at the last successful search; NULL before any search. */
 static char *lastSearchedTasks = NULL;
 
 static const char *systemPath(void)
@@ -163,7 +163,7 @@ int32_t ngGetFilteredDAQmxIOControlNames(const char *className, uint32_t display
 int32_t ngProject_SearchTaskResources(uint32_t appRef, const char *filterJson, char *buffer, int32_t bufferSize)
 {
     char *tasks = projectTasks(), *cursor = tasks, *line, *out;
-    char *returnedTasks = strdup(tasks);
+    char *searchedTasks = strdup(tasks);
     char *json = calloc(16 * strlen(tasks) + 3, 1);
     int32_t result;
 
@@ -191,11 +191,11 @@ int32_t ngProject_SearchTaskResources(uint32_t appRef, const char *filterJson, c
     if (result == 0)
     {
         free(lastSearchedTasks);
-        lastSearchedTasks = returnedTasks;
+        lastSearchedTasks = searchedTasks;
     }
     else
     {
-        free(returnedTasks);
+        free(searchedTasks);
     }
     return result;
 }
