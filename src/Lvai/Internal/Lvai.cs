@@ -157,7 +157,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             {
                 // The enum is passed as its int value, so the member values 0, 1 and 2 must match
                 // what the native side expects.
-                LvaiException.ThrowOnError(LvaiMethods.ngProject_DeployTask((uint)lvAppRef, (int)format, Utf8.ConvertString(configuration)));
+                LvaiException.ThrowOnError(LvaiMethods.ngProject_DeployTask(lvAppRef, (int)format, Utf8.ConvertString(configuration)));
             }
             catch (System.DllNotFoundException nie)
             {
@@ -174,7 +174,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
         {
             try
             {
-                LvaiException.ThrowOnError(LvaiMethods.ngProject_UndeployTask((uint)lvAppRef, Utf8.ConvertString(objectName)));
+                LvaiException.ThrowOnError(LvaiMethods.ngProject_UndeployTask(lvAppRef, Utf8.ConvertString(objectName)));
             }
             catch (System.DllNotFoundException nie)
             {
@@ -214,7 +214,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             try
             {
                 int result;
-                while ((result = LvaiMethods.ngProject_SearchTaskResources((uint)lvAppRef, Utf8.ConvertString(filterJson ?? String.Empty), displayNames.Bytes, displayNames.Capacity)) == -200228)
+                while ((result = LvaiMethods.ngProject_SearchTaskResources(lvAppRef, Utf8.ConvertString(filterJson ?? String.Empty), displayNames.Bytes, displayNames.Capacity)) == -200228)
                 {
                     displayNames.Capacity *= 2;
                 }
@@ -241,7 +241,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             {
                 // The native call writes the flag through the ref; if it fails, the exception is
                 // thrown and false is never returned.
-                LvaiException.ThrowOnError(LvaiMethods.ngProject_HaveTaskResourcesChanged((uint)lvAppRef, ref resourcesChanged));
+                LvaiException.ThrowOnError(LvaiMethods.ngProject_HaveTaskResourcesChanged(lvAppRef, ref resourcesChanged));
             }
             catch (System.DllNotFoundException nie)
             {
@@ -298,7 +298,7 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
         {
             try
             {
-                LvaiException.ThrowOnError(LvaiMethods.DAQmxClearTask((IntPtr)taskPtr));
+                LvaiException.ThrowOnError(LvaiMethods.DAQmxClearTask(taskPtr));
             }
             catch (System.DllNotFoundException nie)
             {
