@@ -35,11 +35,11 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
                 // Any other negative code is a failure and throws; zero and positive codes pass.
                 LvaiException.ThrowOnError(result);
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
                 // A missing native library is reported as an LvaiException with code -50261 that
                 // wraps the original exception, so callers only need to catch one type.
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
             // The whole buffer is sorted, including slots the native call did not fill, so the
             // result keeps the full buffer length.
@@ -117,9 +117,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
 
                 LvaiException.ThrowOnError(result);
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
             // The native side returns one comma-separated string, so a name that itself contains a
             // comma would be split in two. An empty result still yields a list with one empty
@@ -159,9 +159,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
                 // what the native side expects.
                 LvaiException.ThrowOnError(LvaiMethods.ngProject_DeployTask(lvAppRef, (int)format, Utf8.ConvertString(configuration)));
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
         }
 
@@ -176,9 +176,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             {
                 LvaiException.ThrowOnError(LvaiMethods.ngProject_UndeployTask(lvAppRef, Utf8.ConvertString(objectName)));
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
         }
 
@@ -220,9 +220,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
                 }
                 LvaiException.ThrowOnError(result);
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
             // Only the bytes up to the first null are decoded, so trailing unused buffer space
             // never reaches the JSON parser.
@@ -243,9 +243,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
                 // thrown and false is never returned.
                 LvaiException.ThrowOnError(LvaiMethods.ngProject_HaveTaskResourcesChanged(lvAppRef, ref resourcesChanged));
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
             return resourcesChanged;
         }
@@ -300,9 +300,9 @@ namespace NationalInstruments.DAQmx.Lvai.Internal
             {
                 LvaiException.ThrowOnError(LvaiMethods.DAQmxClearTask(taskPtr));
             }
-            catch (System.DllNotFoundException nie)
+            catch (System.DllNotFoundException dllNotFound)
             {
-                LvaiException.ThrowOnError(-50261, nie);
+                LvaiException.ThrowOnError(-50261, dllNotFound);
             }
         }
     }
