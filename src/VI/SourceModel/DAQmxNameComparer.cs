@@ -17,18 +17,18 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
             for (int i = 0; (i < lhsSegments.Length) && (i < rhsSegments.Length); i++)
             {
-                string dev = lhsSegments[i];
-                string nextDev = rhsSegments[i];
-                Match devMatch = segmentPattern.Match(dev);
-                Match nextDevMatch = segmentPattern.Match(nextDev);
+                string lhsSegment = lhsSegments[i];
+                string rhsSegment = rhsSegments[i];
+                Match lhsMatch = segmentPattern.Match(lhsSegment);
+                Match rhsMatch = segmentPattern.Match(rhsSegment);
 
                 // Every segment splits into runs of non-digits followed by digits, which are
                 // compared pairwise until both sides run out of runs.
-                for (; (devMatch.Success || nextDevMatch.Success); devMatch = devMatch.NextMatch(), nextDevMatch = nextDevMatch.NextMatch())
+                for (; (lhsMatch.Success || rhsMatch.Success); lhsMatch = lhsMatch.NextMatch(), rhsMatch = rhsMatch.NextMatch())
                 {
                     // A side that still has a run sorts after a side that has none, so "ai" orders
                     // before "ai0".
-                    int comp = Convert.ToInt32(devMatch.Success) - Convert.ToInt32(nextDevMatch.Success);
+                    int comp = Convert.ToInt32(lhsMatch.Success) - Convert.ToInt32(rhsMatch.Success);
 
                     if (comp != 0)
                     {
@@ -37,7 +37,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
                     // NaturalComparer decides the order of each pair of runs, and the first pair
                     // that differs settles the result.
-                    comp = naturalComparer.Compare(devMatch.Value, nextDevMatch.Value);
+                    comp = naturalComparer.Compare(lhsMatch.Value, rhsMatch.Value);
 
                     if (comp != 0)
                     {
