@@ -300,13 +300,13 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             bool ai = ((displayFilter & 1u) != 0);
             bool ao = ((displayFilter & 2u) != 0);
             bool di = ((displayFilter & 4u) != 0);
-            bool doo = ((displayFilter & 8u) != 0);
+            bool @do = ((displayFilter & 8u) != 0);
             bool ci = ((displayFilter & 16u) != 0);
             bool co = ((displayFilter & 32u) != 0);
 
             IOType ioType;
 
-            if (ai && ao && ci && co && di && doo)
+            if (ai && ao && ci && co && di && @do)
             {
                 ioType = IOType.All;
             }
@@ -330,7 +330,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             {
                 ioType = IOType.DigitalInput;
             }
-            else if (doo)
+            else if (@do)
             {
                 ioType = IOType.DigitalOutput;
             }
