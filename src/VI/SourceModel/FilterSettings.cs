@@ -189,14 +189,14 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         private static void MigrateLegacyPhysicalChannelDisplayFilterSettings(InstanceDataDictionary instanceData, uint displayFilter)
         {
-            bool ai = ((displayFilter & 1u) != 0);
-            bool ao = ((displayFilter & 2u) != 0);
-            // Bits 4 and 8 mark digital input lines and ports, so the mask 12 is true if either is
-            // set. Bits 16 and 32 do the same for output.
-            bool di = ((displayFilter & 12u) != 0);
-            bool @do = ((displayFilter & 48u) != 0);
-            bool ci = ((displayFilter & 64u) != 0);
-            bool co = ((displayFilter & 128u) != 0);
+            bool ai = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeAI) != 0);
+            bool ao = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeAO) != 0);
+            // The line and port flags are tested together, so either one selects digital input,
+            // and likewise for output.
+            bool di = ((displayFilter & (uint)(PhysChanIOType.kPhysChanIOTypeDI_Line | PhysChanIOType.kPhysChanIOTypeDI_Port)) != 0);
+            bool @do = ((displayFilter & (uint)(PhysChanIOType.kPhysChanIOTypeDO_Line | PhysChanIOType.kPhysChanIOTypeDO_Port)) != 0);
+            bool ci = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeCI) != 0);
+            bool co = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeCO) != 0);
 
             IOType channelType;
             PhysChanCategory channelCategory;
@@ -221,8 +221,8 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             {
                 channelType = IOType.DigitalInput;
 
-                bool diLines = ((displayFilter & 4u) != 0);
-                bool diPorts = ((displayFilter & 8u) != 0);
+                bool diLines = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeDI_Line) != 0);
+                bool diPorts = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeDI_Port) != 0);
 
                 DigitalChannelFilterOptions dcType;
                 if (diLines && diPorts)
@@ -244,8 +244,8 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             {
                 channelType = IOType.DigitalOutput;
 
-                bool doLines = ((displayFilter & 16u) != 0);
-                bool doPorts = ((displayFilter & 32u) != 0);
+                bool doLines = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeDO_Line) != 0);
+                bool doPorts = ((displayFilter & (uint)PhysChanIOType.kPhysChanIOTypeDO_Port) != 0);
 
                 DigitalChannelFilterOptions dcType;
                 if (doLines && doPorts)
@@ -270,10 +270,10 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
             instanceData["PhysicalChannelType"] = (int)channelType;
 
-            // Bits 8192 and 16384 hold the external and internal common categories. When neither
+            // The category flags select the external and internal common channels. When neither
             // is set, the result falls back to external only.
-            bool commonExternal = ((displayFilter & 8192u) != 0);
-            bool commonInternal = ((displayFilter & 16384u) != 0);
+            bool commonExternal = ((displayFilter & (uint)PhysChanCategory.kPhysChanCategoryExtCommon) != 0);
+            bool commonInternal = ((displayFilter & (uint)PhysChanCategory.kPhysChanCategoryIntCommon) != 0);
 
             if (commonExternal && commonInternal)
             {
@@ -297,12 +297,12 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         private static void MigrateLegacyChannelDisplayFilterSettings(InstanceDataDictionary instanceData, uint displayFilter)
         {
-            bool ai = ((displayFilter & 1u) != 0);
-            bool ao = ((displayFilter & 2u) != 0);
-            bool di = ((displayFilter & 4u) != 0);
-            bool @do = ((displayFilter & 8u) != 0);
-            bool ci = ((displayFilter & 16u) != 0);
-            bool co = ((displayFilter & 32u) != 0);
+            bool ai = ((displayFilter & (uint)IOType.AnalogInput) != 0);
+            bool ao = ((displayFilter & (uint)IOType.AnalogOutput) != 0);
+            bool di = ((displayFilter & (uint)IOType.DigitalInput) != 0);
+            bool @do = ((displayFilter & (uint)IOType.DigitalOutput) != 0);
+            bool ci = ((displayFilter & (uint)IOType.CounterInput) != 0);
+            bool co = ((displayFilter & (uint)IOType.CounterOutput) != 0);
 
             IOType ioType;
 
@@ -373,29 +373,29 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             switch (IOControlFilter.LookupValue<IOType>(instanceData, "PhysicalChannelType", IOType.AnalogInput))
             {
                 case IOType.AnalogInput:
-                    displayFilter |= 1u;
+                    displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeAI;
                     break;
                 case IOType.AnalogOutput:
-                    displayFilter |= 2u;
+                    displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeAO;
                     break;
                 case IOType.CounterInput:
-                    displayFilter |= 64u;
+                    displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeCI;
                     break;
                 case IOType.CounterOutput:
-                    displayFilter |= 128u;
+                    displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeCO;
                     break;
                 case IOType.DigitalInput:
                     DigitalChannelFilterOptions diFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, "DigitalChannelType", DigitalChannelFilterOptions.LinesAndPorts);
                     switch (diFilterOptions)
                     {
                         case DigitalChannelFilterOptions.Lines:
-                            displayFilter |= 4u;
+                            displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeDI_Line;
                             break;
                         case DigitalChannelFilterOptions.Ports:
-                            displayFilter |= 8u;
+                            displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeDI_Port;
                             break;
                         case DigitalChannelFilterOptions.LinesAndPorts:
-                            displayFilter |= 8u | 4u;
+                            displayFilter |= (uint)(PhysChanIOType.kPhysChanIOTypeDI_Port | PhysChanIOType.kPhysChanIOTypeDI_Line);
                             break;
                     }
                     break;
@@ -404,13 +404,13 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     switch (doFilterOptions)
                     {
                         case DigitalChannelFilterOptions.Lines:
-                            displayFilter |= 16u;
+                            displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeDO_Line;
                             break;
                         case DigitalChannelFilterOptions.Ports:
-                            displayFilter |= 32u;
+                            displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeDO_Port;
                             break;
                         case DigitalChannelFilterOptions.LinesAndPorts:
-                            displayFilter |= 32u | 16u;
+                            displayFilter |= (uint)(PhysChanIOType.kPhysChanIOTypeDO_Port | PhysChanIOType.kPhysChanIOTypeDO_Line);
                             break;
                     }
                     break;
