@@ -19,7 +19,7 @@ namespace NationalInstruments.DAQmx.Runtime
     // the project resources.
     //
     [ExportNameControlProvider]
-    [UdrNamespace("Types.udr")]
+    [UdrNamespace(UDRClassTypes.Namespace)]
     internal sealed class DAQmxRefnumNameControlProvider : RuntimeNameControlProviderBase
     {
 
@@ -27,7 +27,7 @@ namespace NationalInstruments.DAQmx.Runtime
         {
             get
             {
-                yield return "Types.udr";
+                yield return UDRClassTypes.Namespace;
             }
         }
 
@@ -35,12 +35,12 @@ namespace NationalInstruments.DAQmx.Runtime
         {
             get
             {
-                yield return "Task";
-                yield return "Channel";
-                yield return "Scale";
-                yield return "Device";
-                yield return "Physical Channel";
-                yield return "Switch";
+                yield return UDRClassTypes.TaskRefnumName;
+                yield return UDRClassTypes.ChannelTagName;
+                yield return UDRClassTypes.ScaleTagName;
+                yield return UDRClassTypes.DeviceTagName;
+                yield return UDRClassTypes.PhysicalChannelTagName;
+                yield return UDRClassTypes.SwitchTagName;
             }
         }
 
@@ -54,22 +54,22 @@ namespace NationalInstruments.DAQmx.Runtime
             // NineGridData.FromUri.
             switch (instanceData.UdrClass)
             {
-                case "Task":
+                case UDRClassTypes.TaskRefnumName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "task.xml");
                     break;
-                case "Channel":
+                case UDRClassTypes.ChannelTagName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "channel.xml");
                     break;
-                case "Scale":
+                case UDRClassTypes.ScaleTagName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "scale.xml");
                     break;
-                case "Device":
+                case UDRClassTypes.DeviceTagName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "device.xml");
                     break;
-                case "Physical Channel":
+                case UDRClassTypes.PhysicalChannelTagName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "physicalchannel.xml");
                     break;
-                case "Switch":
+                case UDRClassTypes.SwitchTagName:
                     uri = ResourceHelpers.MakeResourceUri(typeof(DAQmxRefnumNameControlProvider), resourcePath + "switch.xml");
                     break;
             }
@@ -88,9 +88,9 @@ namespace NationalInstruments.DAQmx.Runtime
         public override bool HaveResourcesChanged(InstanceDataDictionary instanceData, INameControlTarget target)
         {
             // A missing DisplayCategory counts as ProjectItems, which shows project tasks only.
-            TaskDisplayCategory displayCategory = IOControlFilter.LookupValue<TaskDisplayCategory>(instanceData, "DisplayCategory", TaskDisplayCategory.ProjectItems);
+            TaskDisplayCategory displayCategory = IOControlFilter.LookupValue<TaskDisplayCategory>(instanceData, IOControlFilter.DisplayCategoryKey, TaskDisplayCategory.ProjectItems);
             // If we are configured to display Task project resources, check for updated project resources
-            if ((instanceData.UdrClass == "Task") &&
+            if ((instanceData.UdrClass == UDRClassTypes.TaskRefnumName) &&
                 (displayCategory != TaskDisplayCategory.MAXItems) &&
                 Project.HaveTaskResourcesChanged((uint)(int)target.TargetApplicationReference))
             {
@@ -111,13 +111,13 @@ namespace NationalInstruments.DAQmx.Runtime
         {
             FilterSettings.MigrateLegacyFilterSettings(instanceData);
             IEnumerable<IONameControlResource> displayNames = Enumerable.Empty<IONameControlResource>();
-            TaskDisplayCategory displayCategory = IOControlFilter.LookupValue<TaskDisplayCategory>(instanceData, "DisplayCategory", TaskDisplayCategory.ProjectItems);
+            TaskDisplayCategory displayCategory = IOControlFilter.LookupValue<TaskDisplayCategory>(instanceData, IOControlFilter.DisplayCategoryKey, TaskDisplayCategory.ProjectItems);
             // If we are configured to display Task project resources, search project resources
-            if ((instanceData.UdrClass == "Task") &&
+            if ((instanceData.UdrClass == UDRClassTypes.TaskRefnumName) &&
                 (displayCategory != TaskDisplayCategory.MAXItems))
             {
                 // A control without an instrument filter passes null, which selects the default filter.
-                string filterStr = IOControlFilter.LookupValue<string>(instanceData, "InstrumentFilter", default(string));
+                string filterStr = IOControlFilter.LookupValue<string>(instanceData, IOControlFilter.InstrumentFilterKey, default(string));
                 String projectNames;
                 Project.SearchTaskResources((uint)(int)target.TargetApplicationReference, filterStr, out projectNames);
                 // Parse the display names from the JSON string returned from C.
@@ -128,7 +128,7 @@ namespace NationalInstruments.DAQmx.Runtime
                 }
             }
             // If we are configured to display Task subdir resources, search subdir resources
-            if (instanceData.UdrClass != "Task" ||
+            if (instanceData.UdrClass != UDRClassTypes.TaskRefnumName ||
                 displayCategory != TaskDisplayCategory.ProjectItems)
             {
                 // The change number is stored before the names are read, so a configuration change
@@ -172,12 +172,12 @@ namespace NationalInstruments.DAQmx.Runtime
             string category = "<Error>";
             switch (instanceData.UdrClass)
             {
-                case "Task": category = "DAQmx Task"; break;
-                case "Channel": category = "DAQmx Channel"; break;
-                case "Scale": category = "DAQmx Scale"; break;
-                case "Device": category = "DAQmx Device"; break;
-                case "Physical Channel": category = "DAQmx Physical Channel"; break;
-                case "Switch": category = "DAQmx Switch"; break;
+                case UDRClassTypes.TaskRefnumName: category = "DAQmx Task"; break;
+                case UDRClassTypes.ChannelTagName: category = "DAQmx Channel"; break;
+                case UDRClassTypes.ScaleTagName: category = "DAQmx Scale"; break;
+                case UDRClassTypes.DeviceTagName: category = "DAQmx Device"; break;
+                case UDRClassTypes.PhysicalChannelTagName: category = "DAQmx Physical Channel"; break;
+                case UDRClassTypes.SwitchTagName: category = "DAQmx Switch"; break;
                 default: break;
             }
             return category;

@@ -20,9 +20,9 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
 
             if (applyFilter)
             {
-                Device = IOControlFilter.LookupValue<string>(instanceData, "Device", string.Empty);
+                Device = IOControlFilter.LookupValue<string>(instanceData, IOControlFilter.DeviceNameKey, string.Empty);
                 DisplayFilter = GetDisplayFilter(instanceData);
-                ShowInvalidNames = Convert.ToUInt32(IOControlFilter.LookupValue<bool>(instanceData, "ShowInvalidNames", false));
+                ShowInvalidNames = Convert.ToUInt32(IOControlFilter.LookupValue<bool>(instanceData, IOControlFilter.ShowInvalidNamesKey, false));
             }
             else
             {
@@ -67,30 +67,30 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             object legacyDisplayFilterObject;
             // A stored legacy filter has to be a boxed uint, because the unboxing cast below
             // throws for any other type, int included.
-            if (instanceData.ContainsKey("displayFilter") && instanceData.TryGetValue("displayFilter", out legacyDisplayFilterObject))
+            if (instanceData.ContainsKey(IOControlFilter.LegacyDisplayFilterKey) && instanceData.TryGetValue(IOControlFilter.LegacyDisplayFilterKey, out legacyDisplayFilterObject))
             {
-                instanceData.Remove("displayFilter");
+                instanceData.Remove(IOControlFilter.LegacyDisplayFilterKey);
 
                 var displayFilter = (uint)legacyDisplayFilterObject;
                 // Bit 8 of the legacy filter held the invalid-names flag and bit 4 held the
                 // device-filter flag. The bits for each channel kind begin at bit 12.
                 bool showInvalidNames = (displayFilter & 8u) != 0;
-                instanceData["ShowInvalidNames"] = showInvalidNames;
+                instanceData[IOControlFilter.ShowInvalidNamesKey] = showInvalidNames;
 
                 // If the device flag was clear, the legacy device is dropped so that no device
                 // filter is applied, even when a device name was saved.
                 if ((displayFilter & 4u) == 0)
                 {
-                    instanceData.Remove("device");
-                    instanceData["Device"] = string.Empty;
+                    instanceData.Remove(IOControlFilter.LegacyDeviceKey);
+                    instanceData[IOControlFilter.DeviceNameKey] = string.Empty;
                 }
                 else
                 {
                     object legacyDeviceObject;
-                    if (instanceData.TryGetValue("device", out legacyDeviceObject))
+                    if (instanceData.TryGetValue(IOControlFilter.LegacyDeviceKey, out legacyDeviceObject))
                     {
-                        instanceData.Remove("device");
-                        instanceData["Device"] = legacyDeviceObject;
+                        instanceData.Remove(IOControlFilter.LegacyDeviceKey);
+                        instanceData[IOControlFilter.DeviceNameKey] = legacyDeviceObject;
                     }
                 }
 
@@ -113,17 +113,17 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
             else
             {
                 object legacyDeviceObject;
-                if (instanceData.TryGetValue("device", out legacyDeviceObject))
+                if (instanceData.TryGetValue(IOControlFilter.LegacyDeviceKey, out legacyDeviceObject))
                 {
-                    instanceData.Remove("device");
-                    instanceData["Device"] = legacyDeviceObject;
+                    instanceData.Remove(IOControlFilter.LegacyDeviceKey);
+                    instanceData[IOControlFilter.DeviceNameKey] = legacyDeviceObject;
                 }
             }
         }
 
         private static bool HasLegacyFilterSettings(InstanceDataDictionary instanceData)
         {
-            return instanceData.ContainsKey("device") || instanceData.ContainsKey("displayFilter") || instanceData.ContainsKey("projectFilter");
+            return instanceData.ContainsKey(IOControlFilter.LegacyDeviceKey) || instanceData.ContainsKey(IOControlFilter.LegacyDisplayFilterKey) || instanceData.ContainsKey(IOControlFilter.LegacyProjectFilterKey);
         }
 
         private static string GetClassName(InstanceDataDictionary instanceData)
@@ -161,9 +161,9 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         private static void MigrateLegacyProjectFilterSettings(InstanceDataDictionary instanceData)
         {
             object legacyProjectFilter;
-            if (instanceData.TryGetValue("projectFilter", out legacyProjectFilter))
+            if (instanceData.TryGetValue(IOControlFilter.LegacyProjectFilterKey, out legacyProjectFilter))
             {
-                instanceData.Remove("projectFilter");
+                instanceData.Remove(IOControlFilter.LegacyProjectFilterKey);
 
                 TaskDisplayCategory category;
                 switch ((uint)legacyProjectFilter)
@@ -179,7 +179,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                         break;
                 }
 
-                instanceData["DisplayCategory"] = (int)category;
+                instanceData[IOControlFilter.DisplayCategoryKey] = (int)category;
             }
         }
 
@@ -238,7 +238,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     dcType = DigitalChannelFilterOptions.Ports;
                 }
 
-                instanceData["DigitalChannelType"] = (int)dcType;
+                instanceData[IOControlFilter.DigitalChannelTypeKey] = (int)dcType;
             }
             else if (@do)
             {
@@ -261,14 +261,14 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     dcType = DigitalChannelFilterOptions.Ports;
                 }
 
-                instanceData["DigitalChannelType"] = (int)dcType;
+                instanceData[IOControlFilter.DigitalChannelTypeKey] = (int)dcType;
             }
             else
             {
                 channelType = IOType.AnalogInput;
             }
 
-            instanceData["PhysicalChannelType"] = (int)channelType;
+            instanceData[IOControlFilter.PhysicalChannelTypeKey] = (int)channelType;
 
             // The category flags select the external and internal common channels. When neither
             // is set, the result falls back to external only.
@@ -288,7 +288,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                 channelCategory = PhysChanCategory.kPhysChanCategoryExtCommon;
             }
 
-            instanceData["PhysicalChannelCategory"] = (int)channelCategory;
+            instanceData[IOControlFilter.PhysicalChannelCategoryKey] = (int)channelCategory;
         }
 
         /// <summary>
@@ -339,7 +339,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                 ioType = IOType.All;
             }
 
-            instanceData["GlobalChannelType"] = (int)ioType;
+            instanceData[IOControlFilter.GlobalChannelTypeKey] = (int)ioType;
         }
 
         /// <summary>
@@ -355,7 +355,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                 case UDRClassTypes.ChannelTagName:
                     // The stored value has to be a boxed IOType, since LookupValue casts it by
                     // unboxing.
-                    return (uint)IOControlFilter.LookupValue<IOType>(instanceData, "GlobalChannelType", IOType.All);
+                    return (uint)IOControlFilter.LookupValue<IOType>(instanceData, IOControlFilter.GlobalChannelTypeKey, IOType.All);
                 default:
                     return 32767u;
             }
@@ -367,10 +367,10 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
         /// </summary>
         private uint GetPhysicalChannelDisplayFilter(InstanceDataDictionary instanceData)
         {
-            var displayFilter = (uint)IOControlFilter.LookupValue<PhysChanCategory>(instanceData, "PhysicalChannelCategory", PhysChanCategory.kPhysChanCategoryExtCommon);
+            var displayFilter = (uint)IOControlFilter.LookupValue<PhysChanCategory>(instanceData, IOControlFilter.PhysicalChannelCategoryKey, PhysChanCategory.kPhysChanCategoryExtCommon);
 
             // An IOType with no case here leaves only the category bits.
-            switch (IOControlFilter.LookupValue<IOType>(instanceData, "PhysicalChannelType", IOType.AnalogInput))
+            switch (IOControlFilter.LookupValue<IOType>(instanceData, IOControlFilter.PhysicalChannelTypeKey, IOType.AnalogInput))
             {
                 case IOType.AnalogInput:
                     displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeAI;
@@ -385,7 +385,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     displayFilter |= (uint)PhysChanIOType.kPhysChanIOTypeCO;
                     break;
                 case IOType.DigitalInput:
-                    DigitalChannelFilterOptions diFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, "DigitalChannelType", DigitalChannelFilterOptions.LinesAndPorts);
+                    DigitalChannelFilterOptions diFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, IOControlFilter.DigitalChannelTypeKey, DigitalChannelFilterOptions.LinesAndPorts);
                     switch (diFilterOptions)
                     {
                         case DigitalChannelFilterOptions.Lines:
@@ -400,7 +400,7 @@ namespace NationalInstruments.DAQmx.VI.SourceModel
                     }
                     break;
                 case IOType.DigitalOutput:
-                    DigitalChannelFilterOptions doFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, "DigitalChannelType", DigitalChannelFilterOptions.LinesAndPorts);
+                    DigitalChannelFilterOptions doFilterOptions = IOControlFilter.LookupValue<DigitalChannelFilterOptions>(instanceData, IOControlFilter.DigitalChannelTypeKey, DigitalChannelFilterOptions.LinesAndPorts);
                     switch (doFilterOptions)
                     {
                         case DigitalChannelFilterOptions.Lines:
